@@ -1,4 +1,5 @@
 using System.IO;
+using System.Windows.Forms;
 using Xunit;
 
 namespace Casino.Tests
@@ -16,11 +17,11 @@ namespace Casino.Tests
                 riddle = Text(form, "riddleLabel");
                 string answer = riddle.Contains("hands") ? "CLOCK" : "Piano";
 
-                Get<System.Windows.Forms.TextBox>(form, "answerTextBox").Text = "bell";
+                Get<TextBox>(form, "answerTextBox").Text = "bell";
                 Click(form, "submitButton_Click");
                 Assert.Equal("Try Again", Text(form, "responseLabel"));
 
-                Get<System.Windows.Forms.TextBox>(form, "answerTextBox").Text = answer;
+                Get<TextBox>(form, "answerTextBox").Text = answer;
                 Click(form, "submitButton_Click");
                 Assert.Equal("Correct!", Text(form, "responseLabel"));
 
@@ -44,7 +45,7 @@ namespace Casino.Tests
             WriteData("#336699", 10, 0, 0, 0, 0, 1);
             File.WriteAllLines("unsolvedRiddles.txt", new[] { "What has keys but can't open locks?|piano" });
             RiddlesForm form = new RiddlesForm();
-            Get<System.Windows.Forms.TextBox>(form, "answerTextBox").Text = "piano";
+            Get<TextBox>(form, "answerTextBox").Text = "piano";
 
             string message = Answer("OK", () => Click(form, "submitButton_Click"));
 
