@@ -102,11 +102,13 @@ namespace Casino
             // boxes.
             for (int i = 0; i < yourHand.Count(); i++)
             {
+                yourHand[i].Image?.Dispose();
                 yourHand[i].Image = null;
                 // The cards are 56 pixels apart starting at x = 12, so slot 3 sits at x = 180.
                 yourHand[i].Location = new System.Drawing.Point(12 + (56 * i), 23);
                 yourHand[i].BackColor = System.Drawing.Color.Transparent;
 
+                dealerHand[i].Image?.Dispose();
                 dealerHand[i].Image = null;
                 dealerHand[i].Location = new System.Drawing.Point(12 + (56 * i), 120);
                 dealerHand[i].BackColor = System.Drawing.Color.Transparent;
@@ -206,6 +208,7 @@ namespace Casino
             int rank = rand.Next(0, 13);
 
             //sets the image, you could do this in one line, but this is easier to read
+            picBox.Image?.Dispose();
             picBox.Image = Image.FromFile("Poker Small/" + ranks[rank] + suits[suit] + ".bmp");
 
             //alters the ranks to match up with the rules, Ace counts as 1 and face cards as 10
@@ -237,6 +240,8 @@ namespace Casino
             // move together, and only eight picture boxes exist.
             yourTotal += yourMoves[yourMove];
             yourMove++;
+            // Once all eight boxes hold a card the player can only stand.
+            hitButton.Enabled = yourMove < yourHand.Count();
 
             yourHandLabel.Text = "Your Hand: " + yourTotal.ToString();
 

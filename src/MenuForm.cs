@@ -43,11 +43,8 @@ namespace Casino
             // Show riddle form
             RiddlesForm rf = new RiddlesForm();
             // Blocks until the riddles close, so a newly solved count is shown and unlocks apply
-            // at once. With no riddle left the constructor has already closed and disposed it.
-            if (!rf.IsDisposed)
-            {
-                rf.ShowDialog();
-            }
+            // at once.
+            rf.ShowDialog();
 
             //Update stats after
             updateStats();

@@ -23,15 +23,16 @@ namespace Casino
         /// </summary>
         public void loadData()
         {
-            StreamReader stream = File.OpenText("data.txt");
-            customColor = ColorTranslator.FromHtml(stream.ReadLine());
-            balance = Double.Parse(stream.ReadLine());
-            winnings = Double.Parse(stream.ReadLine());
-            cashLosses = Double.Parse(stream.ReadLine());
-            wins = Int32.Parse(stream.ReadLine());
-            losses = Int32.Parse(stream.ReadLine());
-            solved = Int32.Parse(stream.ReadLine());
-            stream.Close();
+            using (StreamReader stream = File.OpenText("data.txt"))
+            {
+                customColor = ColorTranslator.FromHtml(stream.ReadLine());
+                balance = Double.Parse(stream.ReadLine());
+                winnings = Double.Parse(stream.ReadLine());
+                cashLosses = Double.Parse(stream.ReadLine());
+                wins = Int32.Parse(stream.ReadLine());
+                losses = Int32.Parse(stream.ReadLine());
+                solved = Int32.Parse(stream.ReadLine());
+            }
         }
 
         public void saveData()

@@ -66,7 +66,16 @@ namespace Casino
             if (riddles.Count() < 1)
             {
                 MessageBox.Show("No more riddles available. Reset riddles solved to start over.", "Congrats!", MessageBoxButtons.OK);
-                Close();
+                // From the constructor there is no handle yet, and Close would dispose the form
+                // before it is shown, so it closes as soon as it loads instead.
+                if (IsHandleCreated)
+                {
+                    Close();
+                }
+                else
+                {
+                    Load += (sender, e) => Close();
+                }
             }
             else
             {
