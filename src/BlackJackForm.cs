@@ -90,7 +90,7 @@ namespace Casino
         //setting the new bet
         private void setBetButton_Click(object sender, EventArgs e)
         {
-            betLabel.Text = "$" + betBox.Text.ToString();
+            betLabel.Text = "$" + betBox.Text;
             // The parse runs on the box text, which has two decimal places, so cents are kept in
             // the bet.
             newBet = double.Parse(betBox.Text);
@@ -200,12 +200,12 @@ namespace Casino
         {
             //the image files are named like 2_Clubs, 2_Diamonds, 2_Hearts, 2_Spades...
             //I'm giving the suits a 0-3 value and the ranks a 0-12 value
-            int suit = rand.Next(0, 4);
+            int suit = rand.Next(0, suits.Length);
             // The rank index also picks the value below: indexes 0 to 8 are the cards "2" to "10"
             // and score index plus 2 (index 8 gives 10), index 9 is "Ace" and scores 1, and
             // indexes 10 to 12 are face cards that score 10. Reordering the ranks array would
             // change the scoring.
-            int rank = rand.Next(0, 13);
+            int rank = rand.Next(0, ranks.Length);
 
             //sets the image, you could do this in one line, but this is easier to read
             picBox.Image?.Dispose();
