@@ -167,9 +167,6 @@ namespace Casino
 
             File.WriteAllLines("unsolvedRiddles.txt", nonWhiteSpaceLines);
 
-            Object o = new Object();
-            o.loadData();
-
             riddleLines.Clear();
             StreamReader reader = File.OpenText("unsolvedRiddles.txt");
 
